@@ -1645,6 +1645,7 @@ namespace Dntb_Config
 				else
 				{
 					imgCopyY.Checked=true;
+					imgCopyName.Enabled=true;
 					imgCopyName.Text=xmlDoc.SelectSingleNode("//configuration/watermarkImagesName").InnerText;		
 				}
 			}
@@ -1676,6 +1677,7 @@ namespace Dntb_Config
 				else
 				{
 					thumbnailCopyY.Checked=true;
+					thumbnailCopyName.Enabled=true;
 					thumbnailCopyName.Text=xmlDoc.SelectSingleNode("//configuration/smallImagesName").InnerText;		
 				}
 

@@ -193,5 +193,26 @@ namespace Dntb_Config.Tests
 				Assert.IsFalse(Get<Control>(groups[i,2]).Enabled,groups[i,1]);
 			}
 		}
+
+		[Test]
+		public void OpeningAPrefixFileAgainKeepsItsPrefixBoxesEnabled()
+		{
+			string path=Write("prefix.config","watermarkName","w_","watermarkImagesName","i_","smallImagesName","s_");
+			string[] boxes={"wordcopyName","imgCopyName","thumbnailCopyName"};
+			Get<Button>("button1").PerformClick();
+			for(int open=0;open<2;open++)
+			{
+				// 与button2_Click相同:先禁用副本前缀框,再绑定
+				foreach(string box in boxes)
+				{
+					Get<TextBox>(box).Enabled=false;
+				}
+				form.UpBinder(path);
+			}
+			foreach(string box in boxes)
+			{
+				Assert.IsTrue(Get<TextBox>(box).Enabled,box);
+			}
+		}
 	}
 }
