@@ -455,9 +455,10 @@ namespace Dntb_Config
 			// SelectedItems being walked.
 			for (int n = collDest.Count - 1; n >= 0; n--)
 			{
-				// The item returns to the function list only while the first radio button is
-				// checked. It is removed from the area list either way.
-				if (this.radioButton1.Checked==true)
+				// An editing function returns to the function list, whichever radio button is
+				// checked. A break or blank entry is one of arealistbox's own items, which stay
+				// there, so it is only removed from the area list.
+				if (!this.arealistbox.Items.Contains(collDest[n]))
 				{
 					functionlistbox.Items.Add(collDest[n]);
 				}				

@@ -105,6 +105,21 @@ namespace Dntb_Config.Tests
 			Get<Button>("button4").PerformClick();
 			Assert.AreEqual(0,left.Items.Count);
 			Assert.AreEqual(-1,functions.FindStringExact("空格"));
+
+			// 删除与所选的来源无关:编辑功能总回到功能列表,空格从不进入
+			Select(Get<ListBox>("arealistbox"),"空格");
+			Get<Button>("button3").PerformClick();
+			Get<RadioButton>("radioButton1").PerformClick();
+			Select(functions,"粗体");
+			Get<Button>("button3").PerformClick();
+			Select(left,"空格");
+			Get<Button>("button4").PerformClick();
+			Assert.AreEqual(-1,functions.FindStringExact("空格"));
+			Get<RadioButton>("radioButton2").PerformClick();
+			Select(left,"粗体");
+			Get<Button>("button4").PerformClick();
+			Assert.AreEqual(0,left.Items.Count);
+			Assert.AreNotEqual(-1,functions.FindStringExact("粗体"));
 		}
 
 		[Test]
