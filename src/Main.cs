@@ -124,8 +124,8 @@ namespace Dntb_Config
 		/// </summary>
 		public bool m_save;
 		/// <summary>
-		/// Path of the last file that passed CheckUpload. The close prompt overwrites this file,
-		/// and the save dialog offers it as the default name.
+		/// Path of the last file that passed CheckUpload and was bound. The close prompt overwrites
+		/// this file, and the save dialog offers it as the default name.
 		/// </summary>
 		public string oldsavepath=""; //用于打开配置文件后重新保存
 		private System.Windows.Forms.PictureBox pictureBox1;
@@ -1454,11 +1454,20 @@ namespace Dntb_Config
 			using(XmlReader reader=XmlReader.Create(upFile,settings))
 			{
 				// Schema inference makes the root, with its simple child elements, one table whose
-				// columns are the child names, and Tables[0] is that table. Malformed XML throws
-				// XmlException here, and an empty root yields no tables, so Tables[0] throws;
-				// CheckUpload catches neither.
-				ds.ReadXml(reader);
+				// columns are the child names, and Tables[0] is that table. A file that cannot be
+				// read, such as malformed XML, is not an upload configuration.
+				try
+				{
+					ds.ReadXml(reader);
+				}
+				catch
+				{
+					return false;
+				}
 			}
+			// An empty root yields no tables.
+			if(ds.Tables.Count==0)
+			  return false;
 			// All of these element names must be present for the file to count as an upload
 			// configuration. The first missing one ends the chain with false, and values are not
 			// inspected.
@@ -2444,26 +2453,36 @@ namespace Dntb_Config
 			OpenFileDialog myopenFile=openFile;
 			if(myopenFile.ShowDialog()==DialogResult.OK)
 			{   
-				m_sSaveFileName=myopenFile.FileName;
-				// Both fields are set before validation, so they hold the chosen file even when it
-				// is rejected. oldsavepath changes only on success.
-				m_sSaveType="open";
                 //验证是否上传配置文件
-				if(CheckUpload(m_sSaveFileName))
+				// The mode and the save base change only for an accepted file, so a rejected one
+				// leaves the file being edited, its save button and its close prompt as they were.
+				if(CheckUpload(myopenFile.FileName))
 				{
+				  m_sSaveFileName=myopenFile.FileName;
+				  m_sSaveType="open";
 			      UploadPanel.Enabled=true;
 			      BrowerBtn.Enabled=true;
 				  wordcopyName.Enabled=false;
 				  imgCopyName.Enabled=false;
 				  thumbnailCopyName.Enabled=false;
-			      UpBinder(m_sSaveFileName);
+				  try
+				  {
+			        UpBinder(m_sSaveFileName);
+				  }
+				  catch(FormatException)
+				  {
+					// A boolean element that holds neither true nor false stops the binding part
+					// way, so the controls hold no whole file: nothing is left to save, and the
+					// disabled panel also stops the close prompt.
+					UploadPanel.Enabled=false;
+					BrowerBtn.Enabled=false;
+					MessageBox.Show("打开失败！\n文件非上传配置文件","错误",MessageBoxButtons.OK,MessageBoxIcon.Error);
+					return;
+				  }
 			      oldsavepath=m_sSaveFileName;
 			    }
 				else
 				{
-					// Disabling the panel also stops the close prompt, which checks
-					// UploadPanel.Enabled.
-					UploadPanel.Enabled=false;
 					MessageBox.Show("打开失败！\n文件非上传配置文件","错误",MessageBoxButtons.OK,MessageBoxIcon.Error);
 				}
 			}

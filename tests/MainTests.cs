@@ -83,6 +83,34 @@ namespace Dntb_Config.Tests
 			return Root(path);
 		}
 
+		/// <summary>经打开按钮打开文件:打开对话框以path确认,随后的消息框也确认,返回消息框的标题</summary>
+		private string OpenThroughButton(string path)
+		{
+			string message="";
+			Form handled=null;
+			((FileDialog)typeof(Main).GetField("openFile",BindingFlags.Instance|BindingFlags.NonPublic).GetValue(form)).FileName=path;
+			Timer timer=new Timer();
+			timer.Interval=100;
+			timer.Tick+=delegate
+			{
+				// 弹出的对话框排在OpenForms的最后:先是打开对话框,后是消息框
+				Form last=Application.OpenForms[Application.OpenForms.Count-1];
+				if(last!=form&&last!=handled)
+				{
+					if(handled!=null)
+					{
+						message=last.Text;
+					}
+					handled=last;
+					last.AcceptButton.PerformClick();
+				}
+			};
+			timer.Start();
+			Get<Button>("button2").PerformClick();
+			timer.Dispose();
+			return message;
+		}
+
 		private static void AssertSameValues(XmlElement expected,XmlElement actual)
 		{
 			Assert.AreEqual(23,expected.ChildNodes.Count);
@@ -116,12 +144,32 @@ namespace Dntb_Config.Tests
 		public void OpenAcceptsACompleteFileAndRefusesOneLackingAnElement()
 		{
 			string good=Write("good.config","smallImagesW","640","watermarkOption","on");
-			Assert.IsFalse(form.CheckUpload(Write("bad.config","templateFilters",null)));
+			string bad=Write("bad.config","templateFilters",null);
+			Assert.IsFalse(form.CheckUpload(bad));
 			Assert.IsFalse(Get<GroupBox>("UploadPanel").Enabled);
 			Assert.IsTrue(form.CheckUpload(good));
 			form.UpBinder(good);
 			Assert.AreEqual("640",Get<TextBox>("thumbnailWidth").Text);
 			Assert.IsTrue(Get<RadioButton>("WaterMarkOpen").Checked);
+
+			// 读不出的文件(格式错误、根元素为空)同样不是上传配置文件
+			string unreadable=Path.Combine(dir,"unreadable.config");
+			foreach(string text in new string[]{"<configuration><autoname>","<configuration/>"})
+			{
+				File.WriteAllText(unreadable,text);
+				Assert.IsFalse(form.CheckUpload(unreadable),text);
+			}
+
+			// 新建后打开被拒绝的文件,新建的配置照旧可编辑、保存
+			Get<Button>("button1").PerformClick();
+			Assert.AreEqual("错误",OpenThroughButton(bad));
+			Assert.IsTrue(Get<GroupBox>("UploadPanel").Enabled);
+			Assert.AreEqual("create",form.m_sSaveType);
+
+			// 布尔元素的值无法识别时绑定中断,界面上不再有可保存的文件
+			Assert.AreEqual("错误",OpenThroughButton(Write("yes.config","autoname","yes")));
+			Assert.IsFalse(Get<GroupBox>("UploadPanel").Enabled);
+			Assert.IsFalse(Get<Button>("BrowerBtn").Enabled);
 		}
 
 		[Test]
