@@ -67,7 +67,7 @@ namespace Dntb_Config
 		private System.Windows.Forms.Label label14;
 		private System.Windows.Forms.Panel thumbnailPanel;
 		private System.Windows.Forms.RadioButton thumbnailN;
-		private System.Windows.Forms.RadioButton thnumbnailY;
+		private System.Windows.Forms.RadioButton thumbnailY;
 		private System.Windows.Forms.Label label12;
 		private System.Windows.Forms.TextBox waterMarkImgPath;
 		private System.Windows.Forms.Label label11;
@@ -201,7 +201,7 @@ namespace Dntb_Config
 			this.label14 = new System.Windows.Forms.Label();
 			this.thumbnailPanel = new System.Windows.Forms.Panel();
 			this.thumbnailN = new System.Windows.Forms.RadioButton();
-			this.thnumbnailY = new System.Windows.Forms.RadioButton();
+			this.thumbnailY = new System.Windows.Forms.RadioButton();
 			this.label12 = new System.Windows.Forms.Label();
 			this.waterMarkImgPath = new System.Windows.Forms.TextBox();
 			this.label11 = new System.Windows.Forms.Label();
@@ -710,7 +710,7 @@ namespace Dntb_Config
 			// thumbnailPanel
 			// 
 			this.thumbnailPanel.Controls.Add(this.thumbnailN);
-			this.thumbnailPanel.Controls.Add(this.thnumbnailY);
+			this.thumbnailPanel.Controls.Add(this.thumbnailY);
 			this.thumbnailPanel.Location = new System.Drawing.Point(514, 17);
 			this.thumbnailPanel.Name = "thumbnailPanel";
 			this.thumbnailPanel.Size = new System.Drawing.Size(203, 25);
@@ -728,17 +728,17 @@ namespace Dntb_Config
 			this.thumbnailN.UseVisualStyleBackColor = true;
 			this.thumbnailN.CheckedChanged += new System.EventHandler(this.thumbnailN_CheckedChanged);
 			// 
-			// thnumbnailY
+			// thumbnailY
 			// 
-			this.thnumbnailY.AutoSize = true;
-			this.thnumbnailY.Location = new System.Drawing.Point(4, 5);
-			this.thnumbnailY.Name = "thnumbnailY";
-			this.thnumbnailY.Size = new System.Drawing.Size(47, 16);
-			this.thnumbnailY.TabIndex = 20;
-			this.thnumbnailY.TabStop = true;
-			this.thnumbnailY.Text = "开启";
-			this.thnumbnailY.UseVisualStyleBackColor = true;
-			this.thnumbnailY.CheckedChanged += new System.EventHandler(this.thnumbnailY_CheckedChanged);
+			this.thumbnailY.AutoSize = true;
+			this.thumbnailY.Location = new System.Drawing.Point(4, 5);
+			this.thumbnailY.Name = "thumbnailY";
+			this.thumbnailY.Size = new System.Drawing.Size(47, 16);
+			this.thumbnailY.TabIndex = 20;
+			this.thumbnailY.TabStop = true;
+			this.thumbnailY.Text = "开启";
+			this.thumbnailY.UseVisualStyleBackColor = true;
+			this.thumbnailY.CheckedChanged += new System.EventHandler(this.thumbnailY_CheckedChanged);
 			// 
 			// label12
 			// 
@@ -1670,7 +1670,7 @@ namespace Dntb_Config
 			{
 				if(Convert.ToBoolean(xmlDoc.SelectSingleNode("//configuration/smallImages").InnerText))
 				{
-					thnumbnailY.Checked=true;
+					thumbnailY.Checked=true;
 				}
 				else
 					thumbnailN.Checked=true;
@@ -2081,7 +2081,7 @@ namespace Dntb_Config
 			xmle=(XmlElement)rootNode.SelectSingleNode("smallImages");
 			if (xmle!=null)
 			{
-				if(this.thnumbnailY.Checked)
+				if(this.thumbnailY.Checked)
 				{
 					xmle.InnerText="true";
 				}
@@ -2093,7 +2093,7 @@ namespace Dntb_Config
 			else
 			{
 				xmle=xmlDoc.CreateElement("smallImages");
-				if(this.thnumbnailY.Checked)
+				if(this.thumbnailY.Checked)
 				{
 					xmle.InnerText="true";
 				}
@@ -2357,7 +2357,7 @@ namespace Dntb_Config
 		#endregion
 
 		#region 缩略图设置
-		private void thnumbnailY_CheckedChanged(object sender, System.EventArgs e)
+		private void thumbnailY_CheckedChanged(object sender, System.EventArgs e)
 		{
 			// Only the combo box follows this switch; width and height stay editable either way.
 			thumbnailType.Enabled=true;

@@ -196,7 +196,7 @@ namespace Dntb_Config.Tests
 		public void ASavedFileOpensAgainWithTheSameValues()
 		{
 			Get<Button>("button1").PerformClick();
-			foreach(string name in new string[]{"autoNameUnallow","WaterMarkOpen","wordWaterMarkY","crWordCopyY","imgWaterMarkY","imgCopyY","thnumbnailY","thumbnailCopyY","delFileY","renameFileY","showListN"})
+			foreach(string name in new string[]{"autoNameUnallow","WaterMarkOpen","wordWaterMarkY","crWordCopyY","imgWaterMarkY","imgCopyY","thumbnailY","thumbnailCopyY","delFileY","renameFileY","showListN"})
 			{
 				Get<RadioButton>(name).PerformClick();
 			}
@@ -232,7 +232,7 @@ namespace Dntb_Config.Tests
 		public void PrefixBoxesAndScaleTypeFollowTheirButtons()
 		{
 			Get<Button>("button1").PerformClick();
-			string[,] groups={{"crWordCopyY","crWordCopyN","wordcopyName"},{"imgCopyY","imgCopyN","imgCopyName"},{"thumbnailCopyY","thumbnailCopyN","thumbnailCopyName"},{"thnumbnailY","thumbnailN","thumbnailType"}};
+			string[,] groups={{"crWordCopyY","crWordCopyN","wordcopyName"},{"imgCopyY","imgCopyN","imgCopyName"},{"thumbnailCopyY","thumbnailCopyN","thumbnailCopyName"},{"thumbnailY","thumbnailN","thumbnailType"}};
 			for(int i=0;i<groups.GetLength(0);i++)
 			{
 				Get<RadioButton>(groups[i,0]).PerformClick();
