@@ -684,7 +684,7 @@ namespace Dntb_Config
 			this.thumbnailCopyN.TabStop = true;
 			this.thumbnailCopyN.Text = "否";
 			this.thumbnailCopyN.UseVisualStyleBackColor = true;
-			this.thumbnailCopyN.CheckedChanged += new System.EventHandler(this.thumbnailCopyN_Click);
+			this.thumbnailCopyN.CheckedChanged += new System.EventHandler(this.thumbnailCopyN_CheckedChanged);
 			// 
 			// thumbnailCopyY
 			// 
@@ -696,7 +696,7 @@ namespace Dntb_Config
 			this.thumbnailCopyY.TabStop = true;
 			this.thumbnailCopyY.Text = "是";
 			this.thumbnailCopyY.UseVisualStyleBackColor = true;
-			this.thumbnailCopyY.CheckedChanged += new System.EventHandler(this.thumbnailCopyY_Click);
+			this.thumbnailCopyY.CheckedChanged += new System.EventHandler(this.thumbnailCopyY_CheckedChanged);
 			// 
 			// label14
 			// 
@@ -784,7 +784,7 @@ namespace Dntb_Config
 			this.imgCopyN.TabStop = true;
 			this.imgCopyN.Text = "否";
 			this.imgCopyN.UseVisualStyleBackColor = true;
-			this.imgCopyN.CheckedChanged += new System.EventHandler(this.imgCopyN_Click);
+			this.imgCopyN.CheckedChanged += new System.EventHandler(this.imgCopyN_CheckedChanged);
 			// 
 			// imgCopyY
 			// 
@@ -796,7 +796,7 @@ namespace Dntb_Config
 			this.imgCopyY.TabStop = true;
 			this.imgCopyY.Text = "是";
 			this.imgCopyY.UseVisualStyleBackColor = true;
-			this.imgCopyY.CheckedChanged += new System.EventHandler(this.imgCopyY_Click);
+			this.imgCopyY.CheckedChanged += new System.EventHandler(this.imgCopyY_CheckedChanged);
 			// 
 			// label10
 			// 
@@ -882,7 +882,7 @@ namespace Dntb_Config
 			this.crWordCopyN.TabStop = true;
 			this.crWordCopyN.Text = "否";
 			this.crWordCopyN.UseVisualStyleBackColor = true;
-			this.crWordCopyN.CheckedChanged += new System.EventHandler(this.wordCopyN);
+			this.crWordCopyN.CheckedChanged += new System.EventHandler(this.crWordCopyN_CheckedChanged);
 			// 
 			// crWordCopyY
 			// 
@@ -894,7 +894,7 @@ namespace Dntb_Config
 			this.crWordCopyY.TabStop = true;
 			this.crWordCopyY.Text = "是";
 			this.crWordCopyY.UseVisualStyleBackColor = true;
-			this.crWordCopyY.CheckedChanged += new System.EventHandler(this.wordCopyY);
+			this.crWordCopyY.CheckedChanged += new System.EventHandler(this.crWordCopyY_CheckedChanged);
 			// 
 			// label7
 			// 
@@ -1341,17 +1341,17 @@ namespace Dntb_Config
 		#region 文字水印单选按钮(水印名称)
 		/// <summary>
 		/// 判断是否新建副本文本框是否设为不可编辑(水印名称)
-		///  wordCopyY,wordCopyN
+		///  crWordCopyY,crWordCopyN
 		/// </summary>		
 		/// <param name="sender"></param>
 		/// <param name="e"></param>
-		private void wordCopyY(object sender, System.EventArgs e)
+		private void crWordCopyY_CheckedChanged(object sender, System.EventArgs e)
 		{
 			// Wired to CheckedChanged, which is raised both when the button is checked and when it
 			// is cleared, so this handler runs on either change.
 			wordcopyName.Enabled=true;
 		}
-		private void wordCopyN(object sender, System.EventArgs e)
+		private void crWordCopyN_CheckedChanged(object sender, System.EventArgs e)
 		{
 			wordcopyName.Enabled=false;
 		}
@@ -1363,12 +1363,12 @@ namespace Dntb_Config
 		/// </summary>		
 		/// <param name="sender"></param>
 		/// <param name="e"></param>
-		private void imgCopyN_Click(object sender, System.EventArgs e)
+		private void imgCopyN_CheckedChanged(object sender, System.EventArgs e)
 		{
 			imgCopyName.Enabled=false;
 		}
 
-		private void imgCopyY_Click(object sender, System.EventArgs e)
+		private void imgCopyY_CheckedChanged(object sender, System.EventArgs e)
 		{
 			imgCopyName.Enabled=true;
 		}
@@ -1380,12 +1380,12 @@ namespace Dntb_Config
 		/// </summary>		
 		/// <param name="sender"></param>
 		/// <param name="e"></param>
-		private void thumbnailCopyY_Click(object sender, System.EventArgs e)
+		private void thumbnailCopyY_CheckedChanged(object sender, System.EventArgs e)
 		{
 			thumbnailCopyName.Enabled=true;
 		}
 
-		private void thumbnailCopyN_Click(object sender, System.EventArgs e)
+		private void thumbnailCopyN_CheckedChanged(object sender, System.EventArgs e)
 		{
 			thumbnailCopyName.Enabled=false;
 		}
@@ -1620,7 +1620,7 @@ namespace Dntb_Config
 				{
 					crWordCopyY.Checked=true;
 					// Set directly because assigning Checked raises CheckedChanged only when the
-					// value actually changes. If crWordCopyY was already checked, wordCopyY would
+					// value actually changes. If crWordCopyY was already checked, its handler would
 					// not run.
 					wordcopyName.Enabled=true;
 					wordcopyName.Text=xmlDoc.SelectSingleNode("//configuration/watermarkName").InnerText;
