@@ -107,7 +107,7 @@ namespace Dntb_Config
 		private System.Windows.Forms.Label label4;
 		private System.Windows.Forms.Label label21;
 		private System.Windows.Forms.Label label22;
-		private System.Windows.Forms.Button BrowerBtn;
+		private System.Windows.Forms.Button SaveBtn;
 		private System.Windows.Forms.Button button1;
 		private System.Windows.Forms.Button button2;
 		/// <summary>
@@ -241,7 +241,7 @@ namespace Dntb_Config
 			this.label4 = new System.Windows.Forms.Label();
 			this.label21 = new System.Windows.Forms.Label();
 			this.label22 = new System.Windows.Forms.Label();
-			this.BrowerBtn = new System.Windows.Forms.Button();
+			this.SaveBtn = new System.Windows.Forms.Button();
 			this.button1 = new System.Windows.Forms.Button();
 			this.button2 = new System.Windows.Forms.Button();
 			this.pictureBox1 = new System.Windows.Forms.PictureBox();
@@ -1119,15 +1119,15 @@ namespace Dntb_Config
 			this.label22.TabIndex = 10039;
 			this.label22.Text = "显示文件列表：";
 			// 
-			// BrowerBtn
+			// SaveBtn
 			// 
-			this.BrowerBtn.Location = new System.Drawing.Point(270, 7);
-			this.BrowerBtn.Name = "BrowerBtn";
-			this.BrowerBtn.Size = new System.Drawing.Size(90, 35);
-			this.BrowerBtn.TabIndex = 9959;
-			this.BrowerBtn.Text = "保存配置文件";
-			this.BrowerBtn.UseVisualStyleBackColor = true;
-			this.BrowerBtn.Click += new System.EventHandler(this.BrowerBtn_Click);
+			this.SaveBtn.Location = new System.Drawing.Point(270, 7);
+			this.SaveBtn.Name = "SaveBtn";
+			this.SaveBtn.Size = new System.Drawing.Size(90, 35);
+			this.SaveBtn.TabIndex = 9959;
+			this.SaveBtn.Text = "保存配置文件";
+			this.SaveBtn.UseVisualStyleBackColor = true;
+			this.SaveBtn.Click += new System.EventHandler(this.SaveBtn_Click);
 			// 
 			// button1
 			// 
@@ -1202,7 +1202,7 @@ namespace Dntb_Config
 			this.Controls.Add(this.pictureBox1);
 			this.Controls.Add(this.button2);
 			this.Controls.Add(this.button1);
-			this.Controls.Add(this.BrowerBtn);
+			this.Controls.Add(this.SaveBtn);
 			this.Controls.Add(this.UploadPanel);
 			this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
 			this.MinimumSize = new System.Drawing.Size(840, 520);
@@ -1259,7 +1259,7 @@ namespace Dntb_Config
 			// The panel and save button stay disabled until a file is created or opened, because
 			// SaveUpload writes whatever the controls hold.
 			UploadPanel.Enabled=false;
-			BrowerBtn.Enabled=false;
+			SaveBtn.Enabled=false;
 		}
 
 		#region 关闭Form事件
@@ -2373,7 +2373,7 @@ namespace Dntb_Config
 		/// <summary>
 		/// 修改保存文件
 		/// </summary>
-		private void BrowerBtn_Click(object sender, System.EventArgs e)
+		private void SaveBtn_Click(object sender, System.EventArgs e)
 		{
 			SaveFileDialog saveFileDialog=new SaveFileDialog();
   	        saveFileDialog.DefaultExt="config";
@@ -2430,7 +2430,7 @@ namespace Dntb_Config
 		private void button1_Click(object sender, System.EventArgs e)
 		{	
 			UploadPanel.Enabled=true;
-			BrowerBtn.Enabled=true;
+			SaveBtn.Enabled=true;
 			m_sSaveType="create";
 			UploadPanel.Visible=true;
 			// The copy-prefix boxes and the scale-type combo start disabled. The radio assignments
@@ -2461,7 +2461,7 @@ namespace Dntb_Config
 				  m_sSaveFileName=myopenFile.FileName;
 				  m_sSaveType="open";
 			      UploadPanel.Enabled=true;
-			      BrowerBtn.Enabled=true;
+			      SaveBtn.Enabled=true;
 				  wordcopyName.Enabled=false;
 				  imgCopyName.Enabled=false;
 				  thumbnailCopyName.Enabled=false;
@@ -2475,7 +2475,7 @@ namespace Dntb_Config
 					// way, so the controls hold no whole file: nothing is left to save, and the
 					// disabled panel also stops the close prompt.
 					UploadPanel.Enabled=false;
-					BrowerBtn.Enabled=false;
+					SaveBtn.Enabled=false;
 					MessageBox.Show("打开失败！\n文件非上传配置文件","错误",MessageBoxButtons.OK,MessageBoxIcon.Error);
 					return;
 				  }

@@ -16,7 +16,7 @@ namespace Dntb_Config
 		private System.Windows.Forms.GroupBox menconfigbox;
 		private System.Windows.Forms.ListBox functionlistbox;
 		private System.Windows.Forms.ListBox leftarealistbox;
-		private System.Windows.Forms.Button BrowerBtn;
+		private System.Windows.Forms.Button SaveBtn;
 		private System.Windows.Forms.Button button3;
 		private System.Windows.Forms.Button button4;
 		private System.Windows.Forms.RadioButton buttommenu;
@@ -70,7 +70,7 @@ namespace Dntb_Config
 			this.radioButton1 = new System.Windows.Forms.RadioButton();
 			this.label2 = new System.Windows.Forms.Label();
 			this.label1 = new System.Windows.Forms.Label();
-			this.BrowerBtn = new System.Windows.Forms.Button();
+			this.SaveBtn = new System.Windows.Forms.Button();
 			this.rightarealistbox = new System.Windows.Forms.ListBox();
 			this.buttommenu = new System.Windows.Forms.RadioButton();
 			this.topmenu = new System.Windows.Forms.RadioButton();
@@ -104,7 +104,7 @@ namespace Dntb_Config
 			this.menconfigbox.Controls.Add(this.panel1);
 			this.menconfigbox.Controls.Add(this.label2);
 			this.menconfigbox.Controls.Add(this.label1);
-			this.menconfigbox.Controls.Add(this.BrowerBtn);
+			this.menconfigbox.Controls.Add(this.SaveBtn);
 			this.menconfigbox.Controls.Add(this.rightarealistbox);
 			this.menconfigbox.Controls.Add(this.buttommenu);
 			this.menconfigbox.Controls.Add(this.topmenu);
@@ -180,15 +180,15 @@ namespace Dntb_Config
 			this.label1.TabIndex = 9976;
 			this.label1.Text = "按住Ctrl即可多选!";
 			// 
-			// BrowerBtn
+			// SaveBtn
 			// 
-			this.BrowerBtn.Location = new System.Drawing.Point(484, 446);
-			this.BrowerBtn.Name = "BrowerBtn";
-			this.BrowerBtn.Size = new System.Drawing.Size(128, 35);
-			this.BrowerBtn.TabIndex = 9968;
-			this.BrowerBtn.Text = "生成并保存配置文件";
-			this.BrowerBtn.UseVisualStyleBackColor = true;
-			this.BrowerBtn.Click += new System.EventHandler(this.BrowerBtn_Click);
+			this.SaveBtn.Location = new System.Drawing.Point(484, 446);
+			this.SaveBtn.Name = "SaveBtn";
+			this.SaveBtn.Size = new System.Drawing.Size(128, 35);
+			this.SaveBtn.TabIndex = 9968;
+			this.SaveBtn.Text = "生成并保存配置文件";
+			this.SaveBtn.UseVisualStyleBackColor = true;
+			this.SaveBtn.Click += new System.EventHandler(this.SaveBtn_Click);
 			// 
 			// rightarealistbox
 			// 
@@ -492,7 +492,7 @@ namespace Dntb_Config
 			this.area="leftarea";		
 		}
 
-		private void BrowerBtn_Click(object sender, System.EventArgs e)
+		private void SaveBtn_Click(object sender, System.EventArgs e)
 		{
 			SaveFileDialog saveFileDialog=new SaveFileDialog();
 			saveFileDialog.DefaultExt="config";

@@ -124,7 +124,7 @@ namespace Dntb_Config.Tests
 		public void StartKeepsPanelAndSaveDisabledAndShowsLogoAndIcon()
 		{
 			Assert.IsFalse(Get<GroupBox>("UploadPanel").Enabled);
-			Assert.IsFalse(Get<Button>("BrowerBtn").Enabled);
+			Assert.IsFalse(Get<Button>("SaveBtn").Enabled);
 			Assert.AreEqual(new Size(205,28),Get<PictureBox>("pictureBox1").Image.Size);
 			Assert.AreEqual(32,form.Icon.Width);
 		}
@@ -134,7 +134,7 @@ namespace Dntb_Config.Tests
 		{
 			Get<Button>("button1").PerformClick();
 			Assert.IsTrue(Get<GroupBox>("UploadPanel").Enabled);
-			Assert.IsTrue(Get<Button>("BrowerBtn").Enabled);
+			Assert.IsTrue(Get<Button>("SaveBtn").Enabled);
 			XmlDocument template=new XmlDocument();
 			template.LoadXml(Program.CreateUploadConfig());
 			AssertSameValues(template.DocumentElement,SaveControls("new.config"));
@@ -169,7 +169,7 @@ namespace Dntb_Config.Tests
 			// 布尔元素的值无法识别时绑定中断,界面上不再有可保存的文件
 			Assert.AreEqual("错误",OpenThroughButton(Write("yes.config","autoname","yes")));
 			Assert.IsFalse(Get<GroupBox>("UploadPanel").Enabled);
-			Assert.IsFalse(Get<Button>("BrowerBtn").Enabled);
+			Assert.IsFalse(Get<Button>("SaveBtn").Enabled);
 		}
 
 		[Test]
