@@ -13,14 +13,14 @@ namespace Dntb_Config
 	{
 		private System.ComponentModel.IContainer components;
 		private System.Windows.Forms.PictureBox pictureBox1;
-		private System.Windows.Forms.GroupBox menconfigbox;
+		private System.Windows.Forms.GroupBox menuconfigbox;
 		private System.Windows.Forms.ListBox functionlistbox;
 		private System.Windows.Forms.ListBox leftarealistbox;
 		private System.Windows.Forms.Button SaveBtn;
 		private System.Windows.Forms.Button button3;
 		private System.Windows.Forms.Button button4;
-		private System.Windows.Forms.RadioButton buttommenu;
-		private System.Windows.Forms.RadioButton topmenu;
+		private System.Windows.Forms.RadioButton rightareamenu;
+		private System.Windows.Forms.RadioButton leftareamenu;
 		private System.Windows.Forms.ListBox rightarealistbox;
 		private System.Windows.Forms.Label label1;
 		private System.Windows.Forms.Panel panel1;
@@ -63,7 +63,7 @@ namespace Dntb_Config
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MenuConfig));
 			this.pictureBox1 = new System.Windows.Forms.PictureBox();
-			this.menconfigbox = new System.Windows.Forms.GroupBox();
+			this.menuconfigbox = new System.Windows.Forms.GroupBox();
 			this.label3 = new System.Windows.Forms.Label();
 			this.panel1 = new System.Windows.Forms.Panel();
 			this.radioButton2 = new System.Windows.Forms.RadioButton();
@@ -72,8 +72,8 @@ namespace Dntb_Config
 			this.label1 = new System.Windows.Forms.Label();
 			this.SaveBtn = new System.Windows.Forms.Button();
 			this.rightarealistbox = new System.Windows.Forms.ListBox();
-			this.buttommenu = new System.Windows.Forms.RadioButton();
-			this.topmenu = new System.Windows.Forms.RadioButton();
+			this.rightareamenu = new System.Windows.Forms.RadioButton();
+			this.leftareamenu = new System.Windows.Forms.RadioButton();
 			this.button4 = new System.Windows.Forms.Button();
 			this.button3 = new System.Windows.Forms.Button();
 			this.leftarealistbox = new System.Windows.Forms.ListBox();
@@ -83,7 +83,7 @@ namespace Dntb_Config
 			this.label5 = new System.Windows.Forms.Label();
 			this.label6 = new System.Windows.Forms.Label();
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
-			this.menconfigbox.SuspendLayout();
+			this.menuconfigbox.SuspendLayout();
 			this.panel1.SuspendLayout();
 			this.SuspendLayout();
 			// 
@@ -98,27 +98,27 @@ namespace Dntb_Config
 			this.pictureBox1.TabStop = false;
 			this.pictureBox1.Click += new System.EventHandler(this.pictureBox1_Click);
 			// 
-			// menconfigbox
+			// menuconfigbox
 			// 
-			this.menconfigbox.Controls.Add(this.label3);
-			this.menconfigbox.Controls.Add(this.panel1);
-			this.menconfigbox.Controls.Add(this.label2);
-			this.menconfigbox.Controls.Add(this.label1);
-			this.menconfigbox.Controls.Add(this.SaveBtn);
-			this.menconfigbox.Controls.Add(this.rightarealistbox);
-			this.menconfigbox.Controls.Add(this.buttommenu);
-			this.menconfigbox.Controls.Add(this.topmenu);
-			this.menconfigbox.Controls.Add(this.button4);
-			this.menconfigbox.Controls.Add(this.button3);
-			this.menconfigbox.Controls.Add(this.leftarealistbox);
-			this.menconfigbox.Controls.Add(this.functionlistbox);
-			this.menconfigbox.Controls.Add(this.arealistbox);
-			this.menconfigbox.Location = new System.Drawing.Point(12, 70);
-			this.menconfigbox.Name = "menconfigbox";
-			this.menconfigbox.Size = new System.Drawing.Size(634, 494);
-			this.menconfigbox.TabIndex = 9967;
-			this.menconfigbox.TabStop = false;
-			this.menconfigbox.Text = "菜单功能配置";
+			this.menuconfigbox.Controls.Add(this.label3);
+			this.menuconfigbox.Controls.Add(this.panel1);
+			this.menuconfigbox.Controls.Add(this.label2);
+			this.menuconfigbox.Controls.Add(this.label1);
+			this.menuconfigbox.Controls.Add(this.SaveBtn);
+			this.menuconfigbox.Controls.Add(this.rightarealistbox);
+			this.menuconfigbox.Controls.Add(this.rightareamenu);
+			this.menuconfigbox.Controls.Add(this.leftareamenu);
+			this.menuconfigbox.Controls.Add(this.button4);
+			this.menuconfigbox.Controls.Add(this.button3);
+			this.menuconfigbox.Controls.Add(this.leftarealistbox);
+			this.menuconfigbox.Controls.Add(this.functionlistbox);
+			this.menuconfigbox.Controls.Add(this.arealistbox);
+			this.menuconfigbox.Location = new System.Drawing.Point(12, 70);
+			this.menuconfigbox.Name = "menuconfigbox";
+			this.menuconfigbox.Size = new System.Drawing.Size(634, 494);
+			this.menuconfigbox.TabIndex = 9967;
+			this.menuconfigbox.TabStop = false;
+			this.menuconfigbox.Text = "菜单功能配置";
 			// 
 			// label3
 			// 
@@ -201,29 +201,29 @@ namespace Dntb_Config
 			this.rightarealistbox.TabIndex = 9973;
 			this.rightarealistbox.Visible = false;
 			// 
-			// buttommenu
+			// rightareamenu
 			// 
-			this.buttommenu.AutoSize = true;
-			this.buttommenu.Location = new System.Drawing.Point(514, 35);
-			this.buttommenu.Name = "buttommenu";
-			this.buttommenu.Size = new System.Drawing.Size(107, 16);
-			this.buttommenu.TabIndex = 9970;
-			this.buttommenu.Text = "菜单栏右侧区域";
-			this.buttommenu.UseVisualStyleBackColor = true;
-			this.buttommenu.Click += new System.EventHandler(this.rightarea_Click);
+			this.rightareamenu.AutoSize = true;
+			this.rightareamenu.Location = new System.Drawing.Point(514, 35);
+			this.rightareamenu.Name = "rightareamenu";
+			this.rightareamenu.Size = new System.Drawing.Size(107, 16);
+			this.rightareamenu.TabIndex = 9970;
+			this.rightareamenu.Text = "菜单栏右侧区域";
+			this.rightareamenu.UseVisualStyleBackColor = true;
+			this.rightareamenu.Click += new System.EventHandler(this.rightarea_Click);
 			// 
-			// topmenu
+			// leftareamenu
 			// 
-			this.topmenu.AutoSize = true;
-			this.topmenu.Checked = true;
-			this.topmenu.Location = new System.Drawing.Point(401, 35);
-			this.topmenu.Name = "topmenu";
-			this.topmenu.Size = new System.Drawing.Size(107, 16);
-			this.topmenu.TabIndex = 9969;
-			this.topmenu.TabStop = true;
-			this.topmenu.Text = "菜单栏左侧区域";
-			this.topmenu.UseVisualStyleBackColor = true;
-			this.topmenu.Click += new System.EventHandler(this.leftarea_Click);
+			this.leftareamenu.AutoSize = true;
+			this.leftareamenu.Checked = true;
+			this.leftareamenu.Location = new System.Drawing.Point(401, 35);
+			this.leftareamenu.Name = "leftareamenu";
+			this.leftareamenu.Size = new System.Drawing.Size(107, 16);
+			this.leftareamenu.TabIndex = 9969;
+			this.leftareamenu.TabStop = true;
+			this.leftareamenu.Text = "菜单栏左侧区域";
+			this.leftareamenu.UseVisualStyleBackColor = true;
+			this.leftareamenu.Click += new System.EventHandler(this.leftarea_Click);
 			// 
 			// button4
 			// 
@@ -314,7 +314,7 @@ namespace Dntb_Config
 			this.Controls.Add(this.label4);
 			this.Controls.Add(this.label6);
 			this.Controls.Add(this.label5);
-			this.Controls.Add(this.menconfigbox);
+			this.Controls.Add(this.menuconfigbox);
 			this.Controls.Add(this.pictureBox1);
 			this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
 			this.Name = "MenuConfig";
@@ -322,8 +322,8 @@ namespace Dntb_Config
 			this.Text = "DotNetTextBox控件可视化配置工具(菜单功能)";
 			this.Load += new System.EventHandler(this.MenuConfig_Load);
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
-			this.menconfigbox.ResumeLayout(false);
-			this.menconfigbox.PerformLayout();
+			this.menuconfigbox.ResumeLayout(false);
+			this.menuconfigbox.PerformLayout();
 			this.panel1.ResumeLayout(false);
 			this.panel1.PerformLayout();
 			this.ResumeLayout(false);
@@ -419,7 +419,7 @@ namespace Dntb_Config
 			for (int n = collDest.Count - 1; n >= 0; n--)
 			{
 				// The target list depends on the area field. It is set only by the two area radio
-				// handlers and starts as "leftarea" to match the initially checked topmenu.
+				// handlers and starts as "leftarea" to match the initially checked leftareamenu.
 				switch(this.area)
 				{
 					case "leftarea":

@@ -80,7 +80,7 @@ namespace Dntb_Config.Tests
 			Assert.AreEqual(-1,functions.FindStringExact("粗体"));
 			Assert.AreEqual(-1,functions.FindStringExact("斜体"));
 
-			Get<RadioButton>("buttommenu").PerformClick();
+			Get<RadioButton>("rightareamenu").PerformClick();
 			Get<RadioButton>("radioButton2").PerformClick();
 			Select(Get<ListBox>("arealistbox"),"换行");
 			Get<Button>("button3").PerformClick();
@@ -130,7 +130,7 @@ namespace Dntb_Config.Tests
 				Select(functions,name);
 				Get<Button>("button3").PerformClick();
 			}
-			Get<RadioButton>("buttommenu").PerformClick();
+			Get<RadioButton>("rightareamenu").PerformClick();
 			foreach(string name in new string[]{"插入网页方框","插入高亮代码"})
 			{
 				Select(functions,name);
