@@ -2450,15 +2450,14 @@ namespace Dntb_Config
 		#region 打开已有配置文件
 		private void button2_Click(object sender, System.EventArgs e)
 		{
-			OpenFileDialog myopenFile=openFile;
-			if(myopenFile.ShowDialog()==DialogResult.OK)
+			if(openFile.ShowDialog()==DialogResult.OK)
 			{   
                 //验证是否上传配置文件
 				// The mode and the save base change only for an accepted file, so a rejected one
 				// leaves the file being edited, its save button and its close prompt as they were.
-				if(CheckUpload(myopenFile.FileName))
+				if(CheckUpload(openFile.FileName))
 				{
-				  m_sSaveFileName=myopenFile.FileName;
+				  m_sSaveFileName=openFile.FileName;
 				  m_sSaveType="open";
 			      UploadPanel.Enabled=true;
 			      SaveBtn.Enabled=true;
