@@ -1395,10 +1395,10 @@ namespace Dntb_Config
 		//效验输入：最大目录允许最大值文件大小
 		private void maxsize_Press(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			// Accepts digits, '.' and Backspace ((char)8); setting Handled drops every other
+			// Accepts digits, '.' and Backspace; setting Handled drops every other
 			// character. Only typed keys pass through here, so text filled in by UpBinder is not
 			// filtered. Example: "20.5" can be typed, "20KB" cannot.
-			if((e.KeyChar>='0'&&e.KeyChar<='9')||e.KeyChar==(char)8|| e.KeyChar=='.' )
+			if((e.KeyChar>='0'&&e.KeyChar<='9')||e.KeyChar==(char)Keys.Back|| e.KeyChar=='.' )
 			{
 				e.Handled=false;
 			}
@@ -1408,7 +1408,7 @@ namespace Dntb_Config
 		//允许上传文件的最大大小
 		private void upfile_Press(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if((e.KeyChar>='0'&&e.KeyChar<='9')||e.KeyChar==(char)8||e.KeyChar=='.')
+			if((e.KeyChar>='0'&&e.KeyChar<='9')||e.KeyChar==(char)Keys.Back||e.KeyChar=='.')
 			{
 				e.Handled=false;
 			}
@@ -1421,7 +1421,7 @@ namespace Dntb_Config
 		//缩略图宽度
 		private void thumbnailw_Press(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if((e.KeyChar>='0'&&e.KeyChar<='9')||e.KeyChar==(char)8||e.KeyChar=='.')
+			if((e.KeyChar>='0'&&e.KeyChar<='9')||e.KeyChar==(char)Keys.Back||e.KeyChar=='.')
 			{
 				e.Handled=false;
 			}
@@ -1431,7 +1431,7 @@ namespace Dntb_Config
 		//缩略图高度
 		private void thumbnailh_Press(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if((e.KeyChar>='0'&&e.KeyChar<='9')||e.KeyChar==(char)8||e.KeyChar=='.')
+			if((e.KeyChar>='0'&&e.KeyChar<='9')||e.KeyChar==(char)Keys.Back||e.KeyChar=='.')
 			{
 				e.Handled=false;
 			}
