@@ -111,7 +111,7 @@ namespace Dntb_Config
 		private System.Windows.Forms.Button button1;
 		private System.Windows.Forms.Button button2;
 		/// <summary>
-		///当前配置文件类型
+		///当前打开的配置文件名
 		/// </summary>
 		public string m_sSaveFileName="";
 		/// <summary>
